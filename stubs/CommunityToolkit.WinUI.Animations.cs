@@ -41,18 +41,10 @@ namespace CommunityToolkit.WinUI.UI.Animations
 
     public readonly struct RepeatOption
     {
-        private RepeatOption(int value) => Value = value;
-
-        public static RepeatOption Once => new(1);
-        public static RepeatOption Forever => new(-1);
-        public int Value { get; }
-
-        public static RepeatOption Count(int count) => count >= 0 ? new(count) : throw new ArgumentOutOfRangeException(nameof(count));
     }
 
     public interface IKeyFrame<T>
     {
-        double Key { get; }
     }
 
     public abstract class Animation : DependencyObject
@@ -61,7 +53,7 @@ namespace CommunityToolkit.WinUI.UI.Animations
         public TimeSpan? Delay { get; set; }
         public EasingType? EasingType { get; set; }
         public EasingMode? EasingMode { get; set; }
-        public RepeatOption Repeat { get; set; } = RepeatOption.Once;
+        public RepeatOption Repeat { get; set; }
         public AnimationDelayBehavior DelayBehavior { get; set; }
     }
 

@@ -87,6 +87,23 @@ namespace Run.Tests
         }
 
         [Fact]
+        public void RunStartsAnExistingPathWithSpacesTypedWithoutQuotes()
+        {
+            var folder = Directory.CreateTempSubdirectory("run box ");
+            var script = Path.Combine(folder.FullName, "write it.sh");
+            var output = Path.Combine(folder.FullName, "out.txt");
+            File.WriteAllText(script, "#!/bin/sh\necho ran > \"$(dirname \"$0\")/out.txt\"\n");
+            if (!OperatingSystem.IsWindows()) File.SetUnixFileMode(script, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            var viewModel = new RunBoxViewModel();
+
+            viewModel.RunCommand.Execute(script);
+
+            Assert.Null(viewModel.Message);
+            Assert.True(SpinWait.SpinUntil(() => File.Exists(output) && File.ReadAllText(output) == "ran\n", 10000));
+            folder.Delete(true);
+        }
+
+        [Fact]
         public void MissingProgramLeavesAMessageAndEmptyTextRunsNothing()
         {
             var viewModel = new RunBoxViewModel();

@@ -1,3 +1,4 @@
+using System.IO;
 using Run.Pages;
 using WinUIEx;
 
@@ -11,10 +12,14 @@ namespace Run
             Width = 640;
             Height = 480;
             IsResizable = false;
+            var firstStart = !File.Exists(App.FirstStartMarker);
             var page = new OOBEPage();
             page.Done += (s, e) =>
             {
-                new MainWindow().Activate();
+                if (firstStart)
+                {
+                    new MainWindow().Activate();
+                }
                 Close();
             };
             WindowContent = page;

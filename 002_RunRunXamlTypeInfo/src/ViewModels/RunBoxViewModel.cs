@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.IO;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 
@@ -38,7 +39,8 @@ namespace Run.ViewModels
             {
                 return;
             }
-            var (program, arguments) = Split(text.Trim());
+            var whole = text.Trim().Trim('"');
+            var (program, arguments) = File.Exists(whole) || Directory.Exists(whole) ? (whole, string.Empty) : Split(text.Trim());
             try
             {
                 Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = true })?.Dispose();

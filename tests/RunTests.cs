@@ -73,10 +73,8 @@ namespace Run.Tests
         public void RunStartsAQuotedProgramWithItsArguments()
         {
             var folder = Directory.CreateTempSubdirectory("run box ");
-            var script = Path.Combine(folder.FullName, "write it.sh");
+            var script = WriteScript(folder, "#!/bin/sh\necho \"$1\" > \"$2\"\n");
             var output = Path.Combine(folder.FullName, "out.txt");
-            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > \"$2\"\n");
-            if (!OperatingSystem.IsWindows()) File.SetUnixFileMode(script, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
             var viewModel = new RunBoxViewModel();
 
             viewModel.RunCommand.Execute($"  \"{script}\" ran \"{output}\"");
@@ -90,10 +88,8 @@ namespace Run.Tests
         public void RunStartsAnExistingPathWithSpacesTypedWithoutQuotes()
         {
             var folder = Directory.CreateTempSubdirectory("run box ");
-            var script = Path.Combine(folder.FullName, "write it.sh");
+            var script = WriteScript(folder, "#!/bin/sh\necho ran > \"$(dirname \"$0\")/out.txt\"\n");
             var output = Path.Combine(folder.FullName, "out.txt");
-            File.WriteAllText(script, "#!/bin/sh\necho ran > \"$(dirname \"$0\")/out.txt\"\n");
-            if (!OperatingSystem.IsWindows()) File.SetUnixFileMode(script, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
             var viewModel = new RunBoxViewModel();
 
             viewModel.RunCommand.Execute(script);
@@ -115,6 +111,14 @@ namespace Run.Tests
             viewModel.RunCommand.Execute(null);
 
             Assert.Same(message, viewModel.Message);
+        }
+
+        private static string WriteScript(DirectoryInfo folder, string text)
+        {
+            var script = Path.Combine(folder.FullName, "write it.sh");
+            File.WriteAllText(script, text);
+            if (!OperatingSystem.IsWindows()) File.SetUnixFileMode(script, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            return script;
         }
     }
 }

@@ -72,6 +72,11 @@ namespace Run.Tests
             var corners = helper.GetMember("KeepInteriorCornersSquare");
             Assert.True(corners.IsAttachable);
             Assert.Equal("Microsoft.UI.Xaml.Controls.ComboBox", corners.TargetType.FullName);
+
+            object color = Windows.UI.Color.FromArgb(0, 1, 2, 3);
+            var alpha = provider.GetXamlType("Windows.UI.Color").GetMember("A");
+            alpha.SetValue(color, (byte)128);
+            Assert.Equal((byte)128, alpha.GetValue(color));
         }
 
         [Fact]

@@ -168,13 +168,13 @@ namespace IxveZa.UI.IxveZa_UI_XamlTypeInfo
         private object get_35_XamlCompositionEffectBrushBase_IsEnabled(object instance) { return ((global::CommunityToolkit.WinUI.UI.Media.XamlCompositionEffectBrushBase)instance).IsEnabled; }
         private void set_35_XamlCompositionEffectBrushBase_IsEnabled(object instance, object Value) { ((global::CommunityToolkit.WinUI.UI.Media.XamlCompositionEffectBrushBase)instance).IsEnabled = (global::System.Boolean)Value; }
         private object get_36_Color_A(object instance) { return ((global::Windows.UI.Color)instance).A; }
-        private void set_36_Color_A(object instance, object Value) { var that = (global::Windows.UI.Color)instance; that.A = (global::System.Byte)Value; }
+        private void set_36_Color_A(object instance, object Value) { global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance).A = (global::System.Byte)Value; }
         private object get_37_Color_R(object instance) { return ((global::Windows.UI.Color)instance).R; }
-        private void set_37_Color_R(object instance, object Value) { var that = (global::Windows.UI.Color)instance; that.R = (global::System.Byte)Value; }
+        private void set_37_Color_R(object instance, object Value) { global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance).R = (global::System.Byte)Value; }
         private object get_38_Color_G(object instance) { return ((global::Windows.UI.Color)instance).G; }
-        private void set_38_Color_G(object instance, object Value) { var that = (global::Windows.UI.Color)instance; that.G = (global::System.Byte)Value; }
+        private void set_38_Color_G(object instance, object Value) { global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance).G = (global::System.Byte)Value; }
         private object get_39_Color_B(object instance) { return ((global::Windows.UI.Color)instance).B; }
-        private void set_39_Color_B(object instance, object Value) { var that = (global::Windows.UI.Color)instance; that.B = (global::System.Byte)Value; }
+        private void set_39_Color_B(object instance, object Value) { global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Windows.UI.Color>(instance).B = (global::System.Byte)Value; }
         private object get_40_FluentSymbolIcon_Symbol(object instance) { return ((global::IxveZa.UI.Icons.FluentSymbolIcon)instance).Symbol; }
         private void set_40_FluentSymbolIcon_Symbol(object instance, object Value) { ((global::IxveZa.UI.Icons.FluentSymbolIcon)instance).Symbol = (global::IxveZa.UI.Icons.FluentSymbol)Value; }
         private object get_41_ComboBoxHelper_KeepInteriorCornersSquare(object instance) { return global::Microsoft.UI.Xaml.Controls.Primitives.ComboBoxHelper.GetKeepInteriorCornersSquare((global::Microsoft.UI.Xaml.Controls.ComboBox)instance); }
